@@ -21,6 +21,6 @@ public class Camera_look_at : MonoBehaviour {
 		if (saves.camera_view == 3) {
 			ta = w3;
 		}
-		transform.LookAt(new Vector3(ta.transform.position.x, ta.transform.position.y, ta.transform.position.z));
+		transform.LookAt(ta.transform.position);
 	}
 }
