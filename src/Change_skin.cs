@@ -12,22 +12,22 @@ public class Change_skin : MonoBehaviour {
 	public Transform track;
 	public Transform loops;
 	private void Start() {
-		// Integer Random.Range excludes the upper bound, so a is 1 to 4, and the track and loops
+		// Integer Random.Range excludes the upper bound, so skin is 1 to 4, and the track and loops
 		// always get materials with the same number.
-		System.Int32 a = Random.Range(1, 5);
-		if (a == 1) {
+		int skin = Random.Range(1, 5);
+		if (skin == 1) {
 			track.renderer.material = track1;
 			loops.renderer.material = loop1;
 		}
-		if (a == 2) {
+		if (skin == 2) {
 			track.renderer.material = track2;
 			loops.renderer.material = loop2;
 		}
-		if (a == 3) {
+		if (skin == 3) {
 			track.renderer.material = track3;
 			loops.renderer.material = loop3;
 		}
-		if (a == 4) {
+		if (skin == 4) {
 			track.renderer.material = track4;
 			loops.renderer.material = loop4;
 		}
